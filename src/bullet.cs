@@ -4,11 +4,11 @@ using System.Collections;
 public class bullet : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
+		StartCoroutine (Increment ());
 	}
 
 	/// <summary>
-	/// Coroutine that reports a wasted arrow 0.6 seconds after it starts; only runs if something
-	/// calls StartCoroutine on it.
+	/// Coroutine that reports a wasted arrow 0.6 seconds after it starts.
 	/// </summary>
 	IEnumerator Increment() {
 		yield return new WaitForSeconds (.6f);

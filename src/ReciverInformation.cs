@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ReciverInformation : MonoBehaviour {
+	public void HitWithObject (GameObject obj) {
+		print (obj.tag + " hit");
+	}
+}
